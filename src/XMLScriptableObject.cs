@@ -93,11 +93,11 @@ public class XMLScriptableObject : ScriptableObject
         XmlDocument xmlDoc = new XmlDocument();
         xmlDoc.XmlResolver = null;
         xmlDoc.Load(new System.IO.StringReader(xmlTextAsset.text));
-        XmlNodeList jokeNodes = xmlDoc.GetElementsByTagName("ending");
+        XmlNodeList endingNodes = xmlDoc.GetElementsByTagName("ending");
 
-        foreach (XmlNode jokeNode in jokeNodes)
+        foreach (XmlNode endingNode in endingNodes)
         {
-            endings.Add(jokeNode.InnerText);
+            endings.Add(endingNode.InnerText);
         }
     }
 
